@@ -20,7 +20,7 @@ public static class Host
         var addIn = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "csAddins.dll"));
         var type = addIn.GetTypes().First(t => t.IsDefined(typeof(AddInAttribute)));
         ((AddIn)Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { IntPtr.Zero }, null)).Start(args);
-        var handlers = XDocument.Load(addIn.GetManifestResourceStream("CommandTable.xml")).Descendants().Where(x => x.Name.LocalName == "KeyinHandler");
+        var handlers = XDocument.Load(addIn.GetManifestResourceStream("CommandTable.xml")).Descendants("KeyinHandler");
         foreach (var keyin in args.Skip(1))
         {
             var handler = handlers.FirstOrDefault(h => keyin.StartsWith((string)h.Attribute("Keyin"), StringComparison.OrdinalIgnoreCase));
