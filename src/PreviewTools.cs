@@ -33,12 +33,11 @@ namespace csAddins
                     // agenda, so the preview draws in that model's context.
                     Bentley.DgnPlatform.PreviewControl previewControl = new Bentley.DgnPlatform.PreviewControl((Bentley.DgnPlatform.DgnModel*)pmodel.ToPointer());
                     elementHost1.Child = previewControl;
-                    // View setup runs before ShowPreview; changing this order changes how the
-                    // first frame is framed and rendered.
+                    // The elements are shown first, so the view is fitted around them.
+                    previewControl.ShowPreview(agenda);
                     previewControl.FitToView();
                     previewControl.Rotate(Bentley.DgnPlatform.RotationMode.SideView);
                     previewControl.SetRenderMode(Bentley.DgnPlatform.RenderMode.Wire);
-                    previewControl.ShowPreview(agenda);
                     previewControl.Refresh();
                 }
              

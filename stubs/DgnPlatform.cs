@@ -1,4 +1,4 @@
-// Stands in for the host's native Bentley.DgnPlatform; PreviewControl shows the ids and settings as text.
+// Stands in for the host's native Bentley.DgnPlatform; PreviewControl shows the ids, settings and fitted ids as text.
 using System.Linq;
 using System.Windows.Controls;
 
@@ -21,7 +21,7 @@ namespace Bentley.DgnPlatform
     public unsafe class PreviewControl : ContentControl
     {
         internal DgnModel* Model;
-        bool fitToView;
+        string shown = "", framed = "";
         RotationMode rotation;
         RenderMode renderMode;
 
@@ -32,7 +32,7 @@ namespace Bentley.DgnPlatform
 
         public void FitToView()
         {
-            fitToView = true;
+            framed = shown;
         }
 
         public void Rotate(RotationMode mode)
@@ -47,12 +47,12 @@ namespace Bentley.DgnPlatform
 
         public void ShowPreview(Bentley.DgnPlatformNET.ElementAgenda agenda)
         {
-            Content = string.Join(" ", agenda.Select(e => e.Id)) + " " + rotation + " " + renderMode + (fitToView ? " fit" : "");
+            shown = string.Join(" ", agenda.Select(e => e.Id));
         }
 
         public void Refresh()
         {
-            InvalidateVisual();
+            Content = shown + " " + rotation + " " + renderMode + " fit: " + framed;
         }
     }
 }
