@@ -20,14 +20,12 @@ namespace Bentley.DgnPlatform
 
     public unsafe class PreviewControl : ContentControl
     {
-        internal DgnModel* Model;
         string shown = "", framed = "";
         RotationMode rotation;
         RenderMode renderMode;
 
         public PreviewControl(DgnModel* model)
         {
-            Model = model;
         }
 
         public void FitToView()

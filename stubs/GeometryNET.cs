@@ -1,15 +1,14 @@
-// Stands in for the CAD host's Bentley.GeometryNET: a 3D point.
+// Stands in for the CAD host's Bentley.GeometryNET: a point.
 namespace Bentley.GeometryNET
 {
     public struct DPoint3d
     {
-        public double X, Y, Z;
+        public double X, Y;
 
         public DPoint3d(double x, double y)
         {
             X = x;
             Y = y;
-            Z = 0;
         }
     }
 }
