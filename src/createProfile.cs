@@ -1,7 +1,6 @@
 using Bentley.MstnPlatformNET;
 using Bentley.DgnPlatformNET;
 using Bentley.GeometryNET;
-using Bentley.MstnPlatformNET.InteropServices;
 using Bentley.CifNET.SDK.Edit;
 using Bentley.CifNET.GeometryModel.SDK.Edit;
 using Bentley.CifNET.LinearGeometry;

@@ -34,10 +34,3 @@ namespace Bentley.MstnPlatformNET
         public string MdlTaskID;
     }
 }
-
-namespace Bentley.MstnPlatformNET.InteropServices
-{
-    class Placeholder
-    {
-    }
-}
